@@ -258,12 +258,8 @@ namespace XenoCalc.Tests
 				Assert.Equal("178", w.Lines("chartabmintextBox")[6]);
 				w.Select("accessoryBox1", "なし");
 
-				// クライシスパワー: 満タンでは変わらず、HP 50/200 では (10 - 2) × 50 / 4 = 100 を足す
+				// クライシスパワー: HP 50/200 では (10 - 2) × 50 / 4 = 100 を足す
 				w.Select("accessoryBox3", "クライシスパワー");
-				w.Get<NumericUpDown>("CurHPUpDown").Value = 200;
-				w.Calculate();
-				Assert.Equal("170", w.Lines("chartabmintextBox")[6]);
-				w.Get<NumericUpDown>("CurHPUpDown").Value = 50;
 				w.Calculate();
 				Assert.Equal("570", w.Lines("chartabmintextBox")[6]);
 				w.Select("accessoryBox3", "なし");

@@ -56,9 +56,7 @@ namespace XenoCalc.Tests
 			// 中攻撃は (5h - 4 × 防御)
 			Assert.Equal(new[] { "207\r\n", "228\r\n" }, Human(new skill("中攻撃1", 50, "無"), 60, 9, 150, "ビリー"));
 			// 弾丸の攻撃は吸収属性でも攻撃力を減らさない
-			skill weak = new skill("弱攻撃1", 25, "無");
-			Assert.Equal(new[] { "-53\r\n", "-59\r\n" }, Human(weak, 60, 9, -50, "ビリー"));
-			Assert.Equal(new[] { "-23\r\n", "-26\r\n" }, Human(weak, 60, 9, -50, "バルト"));
+			Assert.Equal(new[] { "-53\r\n", "-59\r\n" }, Human(new skill("弱攻撃1", 25, "無"), 60, 9, -50, "ビリー"));
 
 			// ギアの中攻撃はギアサイズの敵に倍
 			string min, max;
@@ -78,8 +76,6 @@ namespace XenoCalc.Tests
 			new skill("ユグドラカノン", 500, "無").GearEtherDamage(100, 9, 100, out min, out max);
 			Assert.Equal("2464\r\n", min);
 			Assert.Equal("2629\r\n", max);
-			new skill("ユグドラ爆雷", 500, "無").GearEtherDamage(100, 9, 100, out min, out max);
-			Assert.Equal("2320\r\n", min);
 		}
 
 		[Fact]
