@@ -35,7 +35,7 @@ namespace XenoCalc.Tests
 		{
 			ComboBox combo = Get<ComboBox>(box);
 			int index = combo.Items.IndexOf(item);
-			Assert(index >= 0, item + " is not in " + box);
+			Xunit.Assert.True(index >= 0, item + " is not in " + box);
 			combo.SelectedIndex = index;
 		}
 
@@ -64,18 +64,13 @@ namespace XenoCalc.Tests
 		public string[] Lines(string box)
 		{
 			string text = Text(box);
-			Assert(text.EndsWith("\r\n"), box + " does not end with a line break");
+			Xunit.Assert.True(text.EndsWith("\r\n"), box + " does not end with a line break");
 			return text.Substring(0, text.Length - 2).Split(new[] { "\r\n" }, StringSplitOptions.None);
 		}
 
 		public void Dispose()
 		{
 			Form.Dispose();
-		}
-
-		private static void Assert(bool condition, string message)
-		{
-			Xunit.Assert.True(condition, message);
 		}
 	}
 }
