@@ -581,6 +581,7 @@ namespace Xenogears
             0,
             0,
             0});
+			this.MaxHPUpDown.ValueChanged += new System.EventHandler(this.CurHPUpDown_ValueChanged);
 			// 
 			// MaxHPLabel
 			// 

@@ -305,6 +305,14 @@ namespace XenoCalc.Tests
 			{
 				w.Get<NumericUpDown>("CurHPUpDown").Value = 300;
 				Assert.Equal(200, w.Get<NumericUpDown>("CurHPUpDown").Value);
+
+				// 最大HP を下げても現在HP が追従し、満タンのクライシスパワーは何も足さない
+				w.Get<NumericUpDown>("MaxHPUpDown").Value = 100;
+				Assert.Equal(100, w.Get<NumericUpDown>("CurHPUpDown").Value);
+				w.Select("enemyBox", "アヴェ一等兵");
+				w.Select("accessoryBox1", "クライシスパワー");
+				w.Calculate();
+				Assert.Equal("170", w.Lines("chartabmintextBox")[6]);
 			}
 		}
 
