@@ -1789,7 +1789,7 @@ namespace Xenogears
 			Fei.setSkill("超武技光剄", 600, "光");
 			Fei.setSkill("超武技闇剄", 1250, "闇");
 
-			Fei.setEther("指弾", NoElement, "無");
+			Fei.setEther("指弾", 100, "無");
 			Fei.setEther("千光", 300, "無");
 			Fei.setEther("銀牙", 400, "無");
 
@@ -1812,7 +1812,7 @@ namespace Xenogears
 			Fei.setGearSkill("超武技轟天", 300, "光");
 			Fei.setGearSkill("機神黒掌", 325, "闇");
 
-			Fei.setGearEther("指弾", NoElement, "無");
+			Fei.setGearEther("指弾", 100, "無");
 			Fei.setGearEther("千光", 250, "無");
 			Fei.setGearEther("銀牙", 350, "無");
 
@@ -1836,18 +1836,18 @@ namespace Xenogears
 			Ellie.setSkill("フレアウェポン", 320, "火");
 			Ellie.setSkill("アイスウェポン", 330, "水");
 
-			Ellie.setEther("リグ・ボルト", NoElement, "風");
-			Ellie.setEther("ルド・ランス", NoElement, "地");
-			Ellie.setEther("エラ・キューブ", NoElement, "火");
-			Ellie.setEther("レイ・アイス", NoElement, "水");
+			Ellie.setEther("リグ・ボルト", 100, "風");
+			Ellie.setEther("ルド・ランス", 100, "地");
+			Ellie.setEther("エラ・キューブ", 100, "火");
+			Ellie.setEther("レイ・アイス", 100, "水");
 			Ellie.setEther("リグ・バーン", 110, "風");
 			Ellie.setEther("ルド・ストーム", 110, "地");
 			Ellie.setEther("エラ・ドラゴン", 110, "火");
-			Ellie.setEther("レイ・ミスト", NoElement, "水");
-			Ellie.setEther("リグ・ウェイブ", NoElement, "風");
-			Ellie.setEther("ルド・ゴースト", NoElement, "地");
-			Ellie.setEther("エラ・ラーゴ", NoElement, "火");
-			Ellie.setEther("レイ・ロード", NoElement, "水");
+			Ellie.setEther("レイ・ミスト", 100, "水");
+			Ellie.setEther("リグ・ウェイブ", 100, "風");
+			Ellie.setEther("ルド・ゴースト", 100, "地");
+			Ellie.setEther("エラ・ラーゴ", 100, "火");
+			Ellie.setEther("レイ・ロード", 100, "水");
 
 			Ellie.setWeapon("マジカルロッド", 4, "攻撃力");
 			Ellie.setWeapon("シグナルロッド", 6, "攻撃力");
@@ -1877,18 +1877,18 @@ namespace Xenogears
 			Ellie.setGearSkill("レッドブラスト", 275, "水");
 			Ellie.setGearSkill("ダークゴッデス", 300, "無");
 
-			Ellie.setGearEther("リグ・ボルト", NoElement, "風");
-			Ellie.setGearEther("ルド・ランス", NoElement, "地");
-			Ellie.setGearEther("エラ・キューブ", NoElement, "火");
-			Ellie.setGearEther("レイ・アイス", NoElement, "水");
+			Ellie.setGearEther("リグ・ボルト", 100, "風");
+			Ellie.setGearEther("ルド・ランス", 100, "地");
+			Ellie.setGearEther("エラ・キューブ", 100, "火");
+			Ellie.setGearEther("レイ・アイス", 100, "水");
 			Ellie.setGearEther("リグ・バーン", 110, "風");
 			Ellie.setGearEther("ルド・ストーム", 110, "地");
 			Ellie.setGearEther("エラ・ドラゴン", 110, "火");
-			Ellie.setGearEther("レイ・ミスト", NoElement, "水");
-			Ellie.setGearEther("リグ・ウェイブ", NoElement, "風");
-			Ellie.setGearEther("ルド・ゴースト", NoElement, "地");
-			Ellie.setGearEther("エラ・ラーゴ", NoElement, "火");
-			Ellie.setGearEther("レイ・ロード", NoElement, "水");
+			Ellie.setGearEther("レイ・ミスト", 100, "水");
+			Ellie.setGearEther("リグ・ウェイブ", 100, "風");
+			Ellie.setGearEther("ルド・ゴースト", 100, "地");
+			Ellie.setGearEther("エラ・ラーゴ", 100, "火");
+			Ellie.setGearEther("レイ・ロード", 100, "水");
 
 			Ellie.setGearSystem((gear)Ellie.Gear[0], "エアッド", 250, "無");
 
@@ -1947,7 +1947,7 @@ namespace Xenogears
 			Bart.setSkill("プロミネンス", 330, "火");
 			Bart.setSkill("トルネード", 340, "水");
 
-			Bart.setEther("ゴールドショット", NoElement, "無");
+			Bart.setEther("ゴールドショット", 100, "無");
 
 			Bart.Support = "レッドコロン";
 
@@ -1982,7 +1982,7 @@ namespace Xenogears
 			Bart.setGearSkill("デッドダンス", 275, "無");
 			Bart.setGearSkill("ソウルエンド", 300, "無");
 
-			Bart.setGearEther("ゴールドショット", NoElement, "無");
+			Bart.setGearEther("ゴールドショット", 100, "無");
 
 			Bart.setGearSystem((gear)Bart.Gear[0], "ユグドラ爆雷", 300, "無");
 			Bart.setGearSystem((gear)Bart.Gear[1], "ユグドラ爆雷", 300, "無");
@@ -1993,9 +1993,9 @@ namespace Xenogears
 			Bart.setGearWeapon("スナッパーWG",18, "攻撃力");
 			Bart.setGearWeapon("サーペントWG",35, "攻撃力");
 			Bart.setGearWeapon("BスネークWG",50, "攻撃力");
-			Bart.setGearWeapon("SブラッドWG",NoElement, "攻撃力");
+			Bart.setGearWeapon("SブラッドWG",100, "攻撃力");
 			Bart.setGearWeapon("サウンドWG",120, "攻撃力");
-			Bart.setGearWeapon("ライジンWG",NoElement, "攻撃力");
+			Bart.setGearWeapon("ライジンWG",100, "攻撃力");
 
 			ArrayHumans.Add(Bart);
 			#endregion
@@ -2283,7 +2283,7 @@ namespace Xenogears
 			HashEnemys["アヴェ二等兵(強)"] = new enemy("アヴェ二等兵(強)", 60, 10, 15, 10, "人", 1);
 			HashEnemys["アコヤ"] = new enemy("アコヤ", 800, 650, 350, 8, "ギア", 1, 180, NoElement, NoElement, NoElement, 180, NoElement, NoElement, NoElement);
 			HashEnemys["アシッドフロッグ"] = new enemy("アシッドフロッグ", 120, 32, 5, 10, "人", 1, 150, NoElement, 130, NoElement, 150, NoElement, 130, -70);
-			HashEnemys["アバランシュ"] = new enemy("アバランシュ", 5000, 300, NoElement, 7, "ギア", 1);
+			HashEnemys["アバランシュ"] = new enemy("アバランシュ", 5000, 300, 100, 7, "ギア", 1);
 			HashEnemys["アバンドン"] = new enemy("アバンドン", 150, 40, 20, 9, "人", 1);
 			HashEnemys["暗殺部隊(黒)"] = new enemy("暗殺部隊(黒)", 290, 30, 10, 11, "人", 1);
 			HashEnemys["暗殺部隊(僧)"] = new enemy("暗殺部隊(僧)", 260, 30, 20, 9, "人", 1);
@@ -2299,18 +2299,18 @@ namespace Xenogears
 			HashEnemys["金ガネ虫"] = new enemy("金ガネ虫", 32, 120, 22, 9, "人", 1);
 			HashEnemys["金ガネー虫"] = new enemy("金ガネー虫", 77, 50, 10, 11, "人", 1);
 			HashEnemys["カンジュラー"] = new enemy("カンジュラー", 880, 200, 20, 9, "ギア", 1);
-			HashEnemys["ガンビット"] = new enemy("ガンビット", 400, 150, NoElement, 11, "ギア", 1);
+			HashEnemys["ガンビット"] = new enemy("ガンビット", 400, 150, 100, 11, "ギア", 1);
 			HashEnemys["ギガフット"] = new enemy("ギガフット", 500, 40, 30, 5, "ギア", 1);
 			HashEnemys["キスレブ剣兵"] = new enemy("キスレブ剣兵", 140, 35, 30, 10, "人", 1);
 			HashEnemys["キスレブ剣兵(強)"] = new enemy("キスレブ剣兵(強)", 190, 35, 30, 11, "人", 1);
 			HashEnemys["キスレブ整備兵"] = new enemy("キスレブ整備兵", 333, 37, 30, 8, "人", 1);
 			HashEnemys["ギミック"] = new enemy("ギミック", 6, 255, 0, 10, "人", 1, -100, -100, -100, -100, -70, -70, -70, -70);
 			HashEnemys["キャリアー"] = new enemy("キャリアー", 420, 50, 0, 10, "人", 1, NoElement, NoElement, 150, NoElement, NoElement, NoElement, 150, NoElement);
-			HashEnemys["巨獣"] = new enemy("巨獣", 2500, 150, NoElement, 8, "ギア", 3);
+			HashEnemys["巨獣"] = new enemy("巨獣", 2500, 150, 100, 8, "ギア", 3);
 			HashEnemys["クァドラフット"] = new enemy("クァドラフット", 20, 80, 40, 5, "ギア", 1);
 
 			HashEnemys["クラーゲン"] = new enemy("クラーゲン", 65, 10, 10, 10, "ギア", 1);
-			HashEnemys["クラーゲン(深海)"] = new enemy("クラーゲン(深海)", 400, 400, NoElement, 10, "ギア", 1, 150, NoElement, NoElement, NoElement, 150, NoElement, NoElement, NoElement);
+			HashEnemys["クラーゲン(深海)"] = new enemy("クラーゲン(深海)", 400, 400, 100, 10, "ギア", 1, 150, NoElement, NoElement, NoElement, 150, NoElement, NoElement, NoElement);
 			HashEnemys["グリフォン"] = new enemy("グリフォン", 4000, 60, 60, 11, "ギア", 1);
 			HashEnemys["ゲ族"] = new enemy("ゲ族", 800, 50, 30, 10, "人", 1);
 			HashEnemys["ゲブラー兵"] = new enemy("ゲブラー兵", 160, 30, 10, 13, "人", 1);
@@ -2339,14 +2339,14 @@ namespace Xenogears
 			HashEnemys["セキュリティ"] = new enemy("セキュリティ", 180, 255, 255, 8, "人", 1);
 			HashEnemys["ソラリス兵"] = new enemy("ソラリス兵", 200, 60, 35, 12, "人", 1);
 			HashEnemys["ダン"] = new enemy("ダン", 450, 40, 30, 10, "人", 1);
-			HashEnemys["ツイダテール"] = new enemy("ツイダテール", 6000, 300, NoElement, 6, "ギア", 1);
+			HashEnemys["ツイダテール"] = new enemy("ツイダテール", 6000, 300, 100, 6, "ギア", 1);
 			HashEnemys["つちのこ"] = new enemy("つちのこ", 15, 10, 0, 3, "人", 3);
 
 			HashEnemys["つちのこ(紫)"] = new enemy("つちのこ(紫)", 60, 30, 15, 7, "人", 3);
 			HashEnemys["ティアーズ"] = new enemy("ティアーズ", 600, 50, 0, 13, "人", 1, -100, -100, -100, -100, -70, -70, -70, -70);
 			HashEnemys["デスサイズ(海上)"] = new enemy("デスサイズ(海上)", 1250, 200, 95, 9, "ギア", 1);
-			HashEnemys["デスサイズ(深海)"] = new enemy("デスサイズ(深海)", 9000, 200, NoElement, 4, "ギア", 1, 180, NoElement, NoElement, NoElement, 180, NoElement, NoElement, NoElement);
-			HashEnemys["ドラゴン"] = new enemy("ドラゴン", 18000, NoElement, 60, 8, "ギア", 3);
+			HashEnemys["デスサイズ(深海)"] = new enemy("デスサイズ(深海)", 9000, 200, 100, 4, "ギア", 1, 180, NoElement, NoElement, NoElement, 180, NoElement, NoElement, NoElement);
+			HashEnemys["ドラゴン"] = new enemy("ドラゴン", 18000, 100, 60, 8, "ギア", 3);
 			HashEnemys["トラフィクジャム"] = new enemy("トラフィクジャム", 345, 250, 0, 7, "ギア", 1);
 			HashEnemys["トラフィクジャム(大)"] = new enemy("トラフィクジャム(大)", 1250, 250, 0, 9, "ギア", 1);
 			HashEnemys["トルーパー"] = new enemy("トルーパー", 180, 10, 11, 5, "ギア", 1);
@@ -2375,7 +2375,7 @@ namespace Xenogears
 			HashEnemys["武力ロボ"] = new enemy("武力ロボ", 138, 32, 32, 5, "ギア", 1);
 			HashEnemys["武力ロボ改"] = new enemy("武力ロボ改", 438, 32, 32, 7, "ギア", 3);
 			HashEnemys["ブレイカー"] = new enemy("ブレイカー", 500, 80, 70, 8, "ギア", 1);
-			HashEnemys["ホッパー"] = new enemy("ホッパー", NoElement, 10, 10, 10, "人", 3);
+			HashEnemys["ホッパー"] = new enemy("ホッパー", 100, 10, 10, 10, "人", 3);
 			HashEnemys["ホワイトナイト"] = new enemy("ホワイトナイト", 290, 300, 0, 13, "ギア", 1);
 			HashEnemys["マーマン"] = new enemy("マーマン", 2300, 350, 200, 8, "ギア", 1, 150, NoElement, NoElement, NoElement, 150, NoElement, NoElement, NoElement);
 			HashEnemys["ムシャ百式改"] = new enemy("ムシャ百式改", 360, 80, 40, 8, "ギア", 3);
@@ -2385,7 +2385,7 @@ namespace Xenogears
 
 			HashEnemys["ラピッドファイア"] = new enemy("ラピッドファイア", 270, 30, 70, 11, "ギア", 1);
 			HashEnemys["リーパー"] = new enemy("リーパー", 1000, 40, 30, 9, "人", 3);
-			HashEnemys["リトルフット"] = new enemy("リトルフット", 600, NoElement, 300, 8, "ギア", 1);
+			HashEnemys["リトルフット"] = new enemy("リトルフット", 600, 100, 300, 8, "ギア", 1);
 			HashEnemys["リノ"] = new enemy("リノ", 500, 50, 0, 8, "人", 3, NoElement, 150, NoElement, NoElement, NoElement, NoElement, 150, NoElement);
 			HashEnemys["レインフロッグ"] = new enemy("レインフロッグ", 80, 30, 2, 8, "人", 3, 150, NoElement, 130, NoElement, 150, NoElement, 130, -70);
 			HashEnemys["ロトン"] = new enemy("ロトン", 650, 35, 50, 10, "人", 1);
@@ -2393,11 +2393,11 @@ namespace Xenogears
 			HashEnemys["アイムインラブ(強)"] = new enemy("アイムインラブ(強)", 10200, 0, 0, 5, "ギア", 2);
 			HashEnemys["イーター"] = new enemy("イーター", 7777, 0, 250, 3, "人", 2);
 			HashEnemys["癒しのアイオーン"] = new enemy("癒しのアイオーン", 2000, 0, 0, 3, "ギア", 2);
-			HashEnemys["エーディン"] = new enemy("エーディン", 3000, 400, NoElement, 9, "ギア", 2);
+			HashEnemys["エーディン"] = new enemy("エーディン", 3000, 400, 100, 9, "ギア", 2);
 			HashEnemys["エギル･アーマー"] = new enemy("エギル･アーマー", 4200, 800, 200, 9, "ギア", 2);
-			HashEnemys["エギル･ウィング"] = new enemy("エギル･ウィング", 1200, 300, NoElement, 13, "ギア", 2);
-			HashEnemys["エギル･ガンナー"] = new enemy("エギル･ガンナー", 1200, 300, NoElement, 12, "ギア", 2);
-			HashEnemys["エギル･ブレード"] = new enemy("エギル･ブレード", 1500, 500, NoElement, 13, "ギア", 2);
+			HashEnemys["エギル･ウィング"] = new enemy("エギル･ウィング", 1200, 300, 100, 13, "ギア", 2);
+			HashEnemys["エギル･ガンナー"] = new enemy("エギル･ガンナー", 1200, 300, 100, 12, "ギア", 2);
+			HashEnemys["エギル･ブレード"] = new enemy("エギル･ブレード", 1500, 500, 100, 13, "ギア", 2);
 			HashEnemys["風のアイオーン"] = new enemy("風のアイオーン", 3500, 400, 0, 10, "ギア", 2, -70, 230, -100, -100, -40, 230, -70, -70);
 			HashEnemys["ギミックプラス"] = new enemy("ギミックプラス", 7, 255, 10, 10, "ギア", 2, -100, -100, -100, -100, -70, -70, -70, -70);
 			HashEnemys["キャリアー原種"] = new enemy("キャリアー原種", 800, 50, 10, 11, "ギア", 2);
@@ -2407,9 +2407,9 @@ namespace Xenogears
 			HashEnemys["剣のアイオーン"] = new enemy("剣のアイオーン", 2500, 400, 0, 12, "ギア", 2, -100, -100, -100, -100, -70, -70, -70, -70);
 			HashEnemys["サンドマンズ"] = new enemy("サンドマンズ", 200, 50, 30, 11, "人", 2);
 			HashEnemys["シェラ原種"] = new enemy("シェラ原種", 2200, 50, 10, 13, "人", 2);
-			HashEnemys["スナハミ(強)"] = new enemy("スナハミ(強)", 1000, NoElement, 10, 6, "人", 2);
-			HashEnemys["スファルギア"] = new enemy("スファルギア", 1800, 300, NoElement, 9, "ギア", 2);
-			HashEnemys["スファル人"] = new enemy("スファル人", 600, 50, NoElement, 10, "人", 2);
+			HashEnemys["スナハミ(強)"] = new enemy("スナハミ(強)", 1000, 100, 10, 6, "人", 2);
+			HashEnemys["スファルギア"] = new enemy("スファルギア", 1800, 300, 100, 9, "ギア", 2);
+			HashEnemys["スファル人"] = new enemy("スファル人", 600, 50, 100, 10, "人", 2);
 			HashEnemys["力のアイオーン"] = new enemy("力のアイオーン", 15800, 500, 0, 14, "ギア", 2);
 			HashEnemys["地のアイオーン"] = new enemy("地のアイオーン", 500, 500, 0, 10, "ギア", 2, 230, -70, -100, -100, 230, -40, -70, -70);
 
@@ -2422,22 +2422,22 @@ namespace Xenogears
 			HashEnemys["ハンマヘッド原種"] = new enemy("ハンマヘッド原種", 180, 50, 10, 11, "ギア", 2);
 			HashEnemys["火のアイオーン"] = new enemy("火のアイオーン", 3400, 450, 0, 6, "ギア", 2, -100, -100, -70, 230, -70, -70, -40, 230);
 			HashEnemys["フォービドゥン(強)"] = new enemy("フォービドゥン(強)", 9999, 0, 0, 8, "人", 2, -100, -100, -100, -100, -70, -70, -70, -70);
-			HashEnemys["ペティスタル"] = new enemy("ペティスタル", 12000, 600, NoElement, 5, "ギア", 2);
+			HashEnemys["ペティスタル"] = new enemy("ペティスタル", 12000, 600, 100, 5, "ギア", 2);
 
-			HashEnemys["水のアイオーン"] = new enemy("水のアイオーン", 1800, 300, NoElement, 10, "ギア", 2, -100, -100, 230, -70, -70, -70, 230, -40);
+			HashEnemys["水のアイオーン"] = new enemy("水のアイオーン", 1800, 300, 100, 10, "ギア", 2, -100, -100, 230, -70, -70, -70, 230, -40);
 			HashEnemys["ミミー(強)"] = new enemy("ミミー(強)", 70, 1800, 0, 7, "ギア", 2);
 
 			HashEnemys["Gエレメンツ"] = new enemy("Gエレメンツ", 45000, 600, 0, 12, "ギア", 0);
 			HashEnemys["Gエレメンツ(ケルビナ)"] = new enemy("Gエレメンツ(ケルビナ)", 45000, 600, 0, 12, "ギア", 0, -100, -100, 130, -70, -70, -70, 130, -40);
 			HashEnemys["Gエレメンツ(セラフィータ)"] = new enemy("Gエレメンツ(セラフィータ)", 45000, 600, 0, 12, "ギア", 0, -100, -100, -70, 130, -70, -70, -40, 130);
 			HashEnemys["Gエレメンツ(トロネ)"] = new enemy("Gエレメンツ(トロネ)", 45000, 600, 0, 12, "ギア", 0, -70, 130, -100, -100, -40, 130, -70, -70);
-			HashEnemys["ORヴェルトール"] = new enemy("ORヴェルトール", 99984, 800, NoElement, 13, "ギア", 0);
+			HashEnemys["ORヴェルトール"] = new enemy("ORヴェルトール", 99984, 800, 100, 13, "ギア", 0);
 			HashEnemys["アハツェン(ゼプツェン)"] = new enemy("アハツェン(ゼプツェン)", 12000, 300, 0, 5, "ギア", 0);
 			HashEnemys["アハツェン(チュチュ)"] = new enemy("アハツェン(チュチュ)", 3000, 0, 0, 3, "ギア", 0);
 			HashEnemys["アルカンシェル"] = new enemy("アルカンシェル", 13000, 50, 200, 8, "ギア", 0, 130, 130, 130, 130, -100, -100, -100, -100);
 			HashEnemys["アンフィスバエナ"] = new enemy("アンフィスバエナ", 30000, 400, 50, 11, "ギア", 0);
 			HashEnemys["イド"] = new enemy("イド", 3000, 40, 30, 14, "人", 0);
-			HashEnemys["イド(ギア)"] = new enemy("イド(ギア)", 30400, 400, NoElement, 13, "ギア", 0);
+			HashEnemys["イド(ギア)"] = new enemy("イド(ギア)", 30400, 400, 100, 13, "ギア", 0);
 			HashEnemys["ヴィエルジェ"] = new enemy("ヴィエルジェ", 2400, 60, 60, 9, "ギア", 0);
 			HashEnemys["ヴェンデッタ"] = new enemy("ヴェンデッタ", 12000, 400, 50, 10, "ギア", 0);
 			HashEnemys["ウロボロス"] = new enemy("ウロボロス", 50000, 0, 0, 7, "ギア", 0);
@@ -2450,19 +2450,19 @@ namespace Xenogears
 			HashEnemys["グラーフ(ゴリアテ)"] = new enemy("グラーフ(ゴリアテ)", 5000, 20, 10, 13, "人", 0);
 			HashEnemys["グラーフ(ソラリス)"] = new enemy("グラーフ(ソラリス)", 6666, 60, 10, 9, "人", 0);
 			HashEnemys["グランガオン"] = new enemy("グランガオン", 5000, 350, 50, 9, "ギア", 0, -100, -100, -70, 180, -70, -70, -40, 180);
-			HashEnemys["クレスケンス"] = new enemy("クレスケンス", 14800, 400, NoElement, 11, "ギア", 0);
+			HashEnemys["クレスケンス"] = new enemy("クレスケンス", 14800, 400, 100, 11, "ギア", 0);
 			HashEnemys["ケルビナ"] = new enemy("ケルビナ", 2500, 50, 35, 9, "人", 0, -100, -100, 180, -70, -70, -70, 180, -40);
 			HashEnemys["サンダルフォン"] = new enemy("サンダルフォン", 20000, 200, 0, 10, "ギア", 0);
 			HashEnemys["シールドナイト"] = new enemy("シールドナイト", 700, 60, 10, 8, "ギア", 0);
 			HashEnemys["シールドナイトR"] = new enemy("シールドナイトR", 1600, 60, 20, 9, "ギア", 0);
-			HashEnemys["シャーカーン"] = new enemy("シャーカーン", 18000, 450, NoElement, 11, "ギア", 0);
+			HashEnemys["シャーカーン"] = new enemy("シャーカーン", 18000, 450, 100, 11, "ギア", 0);
 			HashEnemys["シュピラーレ"] = new enemy("シュピラーレ", 4649, 40, 60, 10, "ギア", 0);
 
 			HashEnemys["処刑人"] = new enemy("処刑人", 4444, 50, 30, 4, "人", 0);
-			HashEnemys["真ヴェルトール"] = new enemy("真ヴェルトール", 15000, 700, NoElement, 9, "ギア", 0);
-			HashEnemys["スカイギーン"] = new enemy("スカイギーン", 5000, 350, NoElement, 10, "ギア", 0, -70, 180, -100, -100, -40, 180, -70, -70);
+			HashEnemys["真ヴェルトール"] = new enemy("真ヴェルトール", 15000, 700, 100, 9, "ギア", 0);
+			HashEnemys["スカイギーン"] = new enemy("スカイギーン", 5000, 350, 100, 10, "ギア", 0, -70, 180, -100, -100, -40, 180, -70, -70);
 			HashEnemys["スザーン"] = new enemy("スザーン", 800, 30, 40, 10, "人", 0);
-			HashEnemys["スファル人(ボス)"] = new enemy("スファル人(ボス)", 1300, 60, NoElement, 7, "人", 0);
+			HashEnemys["スファル人(ボス)"] = new enemy("スファル人(ボス)", 1300, 60, 100, 7, "人", 0);
 			HashEnemys["スファル人集合体"] = new enemy("スファル人集合体", 4800, 70, 50, 9, "人", 0, -100, -100, -100, -100, -70, -70, -70, -70);
 			HashEnemys["ゼプツェン"] = new enemy("ゼプツェン", 5500, 300, 40, 8, "ギア", 0);
 
@@ -2477,13 +2477,13 @@ namespace Xenogears
 			HashEnemys["デウス(準欠如)"] = new enemy("デウス(準欠如)", 52000, 750, 0, 11, "ギア", 0);
 			HashEnemys["デウス(欠如体)"] = new enemy("デウス(欠如体)", 40000, 700, 0, 11, "ギア", 0);
 
-			HashEnemys["ドーラ"] = new enemy("ドーラ", 3000, NoElement, 50, 9, "ギア", 0);
+			HashEnemys["ドーラ"] = new enemy("ドーラ", 3000, 100, 50, 9, "ギア", 0);
 			HashEnemys["ドーラ(壊)"] = new enemy("ドーラ(壊)", 3000, 30, 50, 9, "ギア", 0);
 			HashEnemys["トロネ(Disc1)"] = new enemy("トロネ(Disc1)", 2500, 40, 10, 11, "人", 0, NoElement, 180, 130, 130, -70, 180, -100, -100);
 			HashEnemys["トロネ(Disc2)"] = new enemy("トロネ(Disc2)", 2000, 60, 35, 9, "人", 0, -70, 180, -100, -100, -40, 180, -70, -70);
 			HashEnemys["ハールート"] = new enemy("ハールート", 45000, 300, 0, 10, "ギア", 0);
-			HashEnemys["ハイシャオ(ドミニア)"] = new enemy("ハイシャオ(ドミニア)", 2800, NoElement, 40, 10, "ギア", 0);
-			HashEnemys["ハイシャオ(ラムサス)"] = new enemy("ハイシャオ(ラムサス)", 4500, NoElement, 50, 10, "ギア", 0);
+			HashEnemys["ハイシャオ(ドミニア)"] = new enemy("ハイシャオ(ドミニア)", 2800, 100, 40, 10, "ギア", 0);
+			HashEnemys["ハイシャオ(ラムサス)"] = new enemy("ハイシャオ(ラムサス)", 4500, 100, 50, 10, "ギア", 0);
 			HashEnemys["ハインリヒ"] = new enemy("ハインリヒ", 500, 35, 40, 10, "人", 0);
 			HashEnemys["ハマー"] = new enemy("ハマー", 48000, 600, 500, 10, "ギア", 0, 180, NoElement, NoElement, NoElement, 180, NoElement, NoElement, NoElement);
 			HashEnemys["ハリケーン要塞"] = new enemy("ハリケーン要塞", 15000, 0, 0, 14, "ギア", 0);
@@ -2491,14 +2491,14 @@ namespace Xenogears
 			HashEnemys["バルガス"] = new enemy("バルガス", 500, 35, 40, 10, "人", 0);
 			HashEnemys["ブラッディ"] = new enemy("ブラッディ", 4242, 35, 20, 9, "人", 0, NoElement, NoElement, 150, 130, NoElement, NoElement, -120, 130);
 			HashEnemys["ブリガンディア"] = new enemy("ブリガンディア", 800, 10, 0, 9, "ギア", 0);
-			HashEnemys["ブレードガッシュ"] = new enemy("ブレードガッシュ", 3000, NoElement, 30, 10, "ギア", 0);
-			HashEnemys["ブレードガッシュ(強)"] = new enemy("ブレードガッシュ(強)", 4000, 300, NoElement, 10, "ギア", 0);
+			HashEnemys["ブレードガッシュ"] = new enemy("ブレードガッシュ", 3000, 100, 30, 10, "ギア", 0);
+			HashEnemys["ブレードガッシュ(強)"] = new enemy("ブレードガッシュ(強)", 4000, 300, 100, 10, "ギア", 0);
 			HashEnemys["への6号"] = new enemy("への6号", 6800, 80, 80, 10, "ギア", 0);
 			HashEnemys["への6号整備兵"] = new enemy("への6号整備兵", 600, 37, 35, 10, "人", 0);
 			HashEnemys["ヘヒト"] = new enemy("ヘヒト", 7500, 70, 60, 9, "ギア", 0);
 
 			HashEnemys["マールート"] = new enemy("マールート", 54000, 510, 0, 8, "人", 0);
-			HashEnemys["マリンバッシャー"] = new enemy("マリンバッシャー", 5000, 300, NoElement, 8, "ギア", 0, -100, -100, 180, -70, -70, -70, 180, -40);
+			HashEnemys["マリンバッシャー"] = new enemy("マリンバッシャー", 5000, 300, 100, 8, "ギア", 0, -100, -100, 180, -70, -70, -70, 180, -40);
 			HashEnemys["ミミー"] = new enemy("ミミー", 200, 55, 20, 7, "ギア", 0);
 			HashEnemys["ムシャ百式"] = new enemy("ムシャ百式", 150, 10, 10, 8, "ギア", 0);
 			HashEnemys["メタトロン"] = new enemy("メタトロン", 45000, 800, 0, 10, "ギア", 0);
@@ -2506,10 +2506,10 @@ namespace Xenogears
 			HashEnemys["ラムサス(1回目)"] = new enemy("ラムサス(1回目)", 350, 35, 15, 9, "人", 0);
 			HashEnemys["ラムサス(2回目)"] = new enemy("ラムサス(2回目)", 800, 35, 15, 10, "人", 0);
 			HashEnemys["ランカーR"] = new enemy("ランカーR", 800, 60, 30, 8, "ギア", 0);
-			HashEnemys["リコ"] = new enemy("リコ", 9999, NoElement, 10, 8, "人", 0);
+			HashEnemys["リコ"] = new enemy("リコ", 9999, 100, 10, 8, "人", 0);
 			HashEnemys["レオナルド"] = new enemy("レオナルド", 500, 35, 40, 10, "人", 0);
 			HashEnemys["レッドラム"] = new enemy("レッドラム", 4242, 30, 10, 11, "人", 0, NoElement, NoElement, 150, 130, NoElement, NoElement, -120, 130);
-			HashEnemys["ワイズマン(武闘会)"] = new enemy("ワイズマン(武闘会)", 999, 50, NoElement, 9, "人", 0);
+			HashEnemys["ワイズマン(武闘会)"] = new enemy("ワイズマン(武闘会)", 999, 50, 100, 9, "人", 0);
 			HashEnemys["ワイズマン(ギアドック)"] = new enemy("ワイズマン(ギアドック)", 888, 50, 200, 9, "人", 0);
 			HashEnemys["ワイバーン"] = new enemy("ワイバーン", 5000, 190, 120, 5, "ギア", 0);
 			HashEnemys["ワンドナイツ"] = new enemy("ワンドナイツ", 620, 40, 20, 6, "ギア", 0);
@@ -2814,7 +2814,7 @@ namespace Xenogears
 
 				// エーテル増幅
 				if (Gear.Name.Equals("ユグドラ4"))
-					etherAmp = NoElement;
+					etherAmp = 100;
 				else
 					etherAmp = 10;
 
@@ -3450,7 +3450,7 @@ namespace Xenogears
 		{
 			int maxhp_loc = (int)(this.MaxHPUpDown.Value % 10);
 			int maxhp = (int)this.MaxHPUpDown.Value - maxhp_loc;
-			int curhp = (int)(NoElement * this.CurHPUpDown.Value / maxhp);
+			int curhp = (int)(100 * this.CurHPUpDown.Value / maxhp);
 			int bonus = (10 - (int)(curhp / 10)) * attack / 4;
 			return bonus;
 		}
