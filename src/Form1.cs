@@ -2527,35 +2527,35 @@ namespace Xenogears
 		#region イベント
 		private void nameBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
 
-			if (Name.Name.Equals(this.prev_name))
+			if (Chara.Name.Equals(this.prev_name))
 				return;
 
-			this.prev_name = Name.Name;
+			this.prev_name = Chara.Name;
 
 			this.weaponBox.Items.Clear();
 			this.gearnameBox.Items.Clear();
 			this.gearweaponBox.Items.Clear();
 
-			if (Name.Name.Equals("ビリー"))
+			if (Chara.Name.Equals("ビリー"))
 				this.offenceUpDown.Maximum = 0;
 			else if (this.offenceUpDown.Maximum == 0)
 				this.offenceUpDown.Maximum = 200;
 
-			if (Name.Weapon.Count == 0) 
+			if (Chara.Weapon.Count == 0) 
 				this.weaponPanel.Enabled = false;
 			else
 			{
 				this.weaponPanel.Enabled = true;
 				this.weaponBox.BeginUpdate();
-				foreach (equipment w in Name.Weapon)
+				foreach (equipment w in Chara.Weapon)
 				{
 					this.weaponBox.Items.Add(w.Name);
 				}
 				this.weaponBox.SelectedIndex = 0;
 			}
-			if (Name.Name.Equals("ビリー"))
+			if (Chara.Name.Equals("ビリー"))
 			{
 				this.bulletPanel.Enabled = true;
 				this.bulletBox1.BeginUpdate();
@@ -2585,7 +2585,7 @@ namespace Xenogears
 			}
 
 			this.gearnameBox.BeginUpdate();
-			foreach (gear g in Name.Gear) 
+			foreach (gear g in Chara.Gear) 
 			{
 				this.gearnameBox.Items.Add(g.Name);
 			}
@@ -2602,28 +2602,28 @@ namespace Xenogears
 				{
 					i.Items.RemoveAt(i.Items.Count - 1);
 				}
-				if (Name.Addaccessory.Count != 0)
+				if (Chara.Addaccessory.Count != 0)
 				{
-					foreach (equipment a in Name.Addaccessory)
+					foreach (equipment a in Chara.Addaccessory)
 						i.Items.Add(a.Name);
 				}
 				i = (ComboBox)accessoryPanel.GetNextControl(i, true);
 			}
 
-			if (Name.Gearweapon.Count == 0) 
+			if (Chara.Gearweapon.Count == 0) 
 				this.gearweaponPanel.Enabled = false;
 			else
 			{
 				this.gearweaponPanel.Enabled = true;
 				this.gearweaponBox.BeginUpdate();
-				foreach (equipment w in Name.Gearweapon)
+				foreach (equipment w in Chara.Gearweapon)
 				{
 					this.gearweaponBox.Items.Add(w.Name);
 				}
 				this.gearweaponBox.SelectedIndex = 0;
 			}
 
-			if (Name.Name.Equals("ビリー"))
+			if (Chara.Name.Equals("ビリー"))
 			{
 				this.gearbulletPanel.Enabled = true;
 				this.gearbulletBox1.BeginUpdate();
@@ -2645,7 +2645,7 @@ namespace Xenogears
 				this.GearOffence(sender, e);
 			}
 
-			if (Name.Name.Equals("チュチュ"))
+			if (Chara.Name.Equals("チュチュ"))
 			{
 				this.gearpartsLabel.Enabled = false;
 				this.partsPanel.Enabled = false;
@@ -2716,7 +2716,7 @@ namespace Xenogears
 			this.gearpartsBox3.EndUpdate();
 			this.engineBox.EndUpdate();
 
-			if (Name.Name.Equals("フェイ"))
+			if (Chara.Name.Equals("フェイ"))
 				this.support20panel.Enabled = true;
 			else
 			{
@@ -2725,10 +2725,10 @@ namespace Xenogears
 				this.dark20checkBox.Checked = false;
 			}
 
-			if (Name.Support != null)
+			if (Chara.Support != null)
 			{
 				this.str25checkBox.Enabled = true;
-				this.str25checkBox.Text = Name.Support;
+				this.str25checkBox.Text = Chara.Support;
 			}
 			else
 			{
@@ -2774,16 +2774,16 @@ namespace Xenogears
 
 		private void GearOffence(object sender, EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			gear Gear = (gear)Name.Gear[this.gearnameBox.SelectedIndex];
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			gear Gear = (gear)Chara.Gear[this.gearnameBox.SelectedIndex];
 
-			if (this.gearpartsBox3.SelectedIndex == -1 && Name.Name != "チュチュ") 
+			if (this.gearpartsBox3.SelectedIndex == -1 && Chara.Name != "チュチュ") 
 				return;
 
-			if (!this.gearpartsLabel.Enabled && Name.Name != "チュチュ")
+			if (!this.gearpartsLabel.Enabled && Chara.Name != "チュチュ")
 				return;
 
-			int offence, OutputReduce, etherAmp;
+			int offence, OutputBonus, etherAmp;
 
 			if (Gear.Name.Equals("ウルトラチュチュ"))
 			{
@@ -2794,7 +2794,7 @@ namespace Xenogears
 					equipment acce;
 					if (i.SelectedIndex > human.Accessory.Count - 1)
 					{
-						acce = (equipment)Name.Addaccessory[i.SelectedIndex - human.Accessory.Count];
+						acce = (equipment)Chara.Addaccessory[i.SelectedIndex - human.Accessory.Count];
 					}
 					else
 					{
@@ -2818,24 +2818,24 @@ namespace Xenogears
 				else
 					etherAmp = 10;
 
-				OutputReduce = 0;
+				OutputBonus = 0;
 				ComboBox i = (ComboBox)partsPanel.GetNextControl(partsPanel, true);
 				while (i != null)
 				{
 					equipment Parts = (equipment)(human.Gearparts[i.SelectedIndex]);
 					if (Parts.Type.Equals("エンジン"))
-						OutputReduce += (int)((offence * Parts.Value) / 100d);
+						OutputBonus += (int)((offence * Parts.Value) / 100d);
 					else if (Parts.Type.Equals("エーテル増幅"))
 						etherAmp += Parts.Value;
 					i = (ComboBox)partsPanel.GetNextControl(i, true);
 				}
-				offence += OutputReduce;
+				offence += OutputBonus;
 			}
 
 			// ギア武器
 			if (this.gearweaponBox.Items.Count != 0 && !Gear.Name.Equals("ユグドラ4")) 
 			{
-				equipment weapon = (equipment)Name.Gearweapon[this.gearweaponBox.SelectedIndex];
+				equipment weapon = (equipment)Chara.Gearweapon[this.gearweaponBox.SelectedIndex];
 				offence += weapon.Value;
 			}
 
@@ -2845,8 +2845,8 @@ namespace Xenogears
 
 		private void weaponBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			if (this.bulletPanel.Enabled && Name.Name.Equals("ビリー"))
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			if (this.bulletPanel.Enabled && Chara.Name.Equals("ビリー"))
 			{
 				this.bulletBox1.BeginUpdate();
 				this.bulletBox1.Items.Clear();
@@ -2864,8 +2864,8 @@ namespace Xenogears
 
 		private void gearweaponBox_SelectedChanged(object sender, EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			if (gearbulletPanel.Enabled && Name.Name.Equals("ビリー"))
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			if (gearbulletPanel.Enabled && Chara.Name.Equals("ビリー"))
 			{
 				this.gearbulletBox1.BeginUpdate();
 				this.gearbulletBox1.Items.Clear();
@@ -2885,42 +2885,42 @@ namespace Xenogears
 
 		private void offenceUpDown_ValueChanged(object sender, EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			if (Name.Name.Equals("チュチュ")) 
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			if (Chara.Name.Equals("チュチュ")) 
 				this.GearOffence(sender, e);
 		}
 
 		private void accessoryBox_SelectedChanged(object sender, System.EventArgs e)
 		{
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			if (Name.Name.Equals("チュチュ")) 
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			if (Chara.Name.Equals("チュチュ")) 
 				this.GearOffence(sender, e);
 		}
 
 		private void calculatebutton_Click(object sender, System.EventArgs e)
 		{
-			string bs;			// 技名(キャラクター)
-			string ge;			// 技名(ギア)
-			string name = "無";	// 武器属性
-			string wo = "無";	// 弾丸属性
-			string go = "無";	// ギア武器属性
+			string chartabskill;	// 技名(キャラクター)
+			string geartabskill;	// 技名(ギア)
+			string weaponele = "無";	// 武器属性
+			string bulletele = "無";	// 弾丸属性
+			string gearweaponele = "無";	// ギア武器属性
 			string bsele;		// 技の属性
 
-			string chari, giari;	// 技ごとの最小・最大
-			string chara, giara;	// キャラクターTab用
-			string bchart, bgeart;	// ギアTab用
+			string min_text, max_text;	// 技ごとの最小・最大
+			string chartabmin, chartabmax;	// キャラクターTab用
+			string geartabmin, geartabmax;	// ギアTab用
 			int oc;				// 技力
 			int ec;				// エーテル力
 			int df;				// 防御力
 			int ed;				// エーテル防御力
 			int pow;			// 使用する攻撃力
 			int def;			// 使用する防御力
-			int s = 0;			// 弾丸(ビリー)
-			int t = 0;			// ビッグガン弾丸(ビリー)
-			int u = 0;			// 技力(チュチュ)
-			int w = 0;			// ギア弾丸(ビリー)
-			int x = 0;			// ギアビッグガン弾丸(ビリー)
-			int z = 0;			// ギア技力(チュチュ)
+			int bullet = 0;		// 弾丸(ビリー)
+			int bigbullet = 0;	// ビッグガン弾丸(ビリー)
+			int chuchuoc = 0;	// 技力(チュチュ)
+			int gearbullet = 0;	// ギア弾丸(ビリー)
+			int gearbigbullet = 0;	// ギアビッグガン弾丸(ビリー)
+			int chuchuoffence = 0;	// ギア技力(チュチュ)
 			int offence;		// ギアの技力計算
 			int etherAmp;		// エーテル増幅
 			int spirit;			// エーテル力計算
@@ -2931,11 +2931,11 @@ namespace Xenogears
 
 			// 配列
 			Hashtable humande;	// enemyの物理属性
-			Hashtable gearde;	// enemyのエーテル属性
+			Hashtable etherde;	// enemyのエーテル属性
 
 			// 一時的
-			human Name = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
-			gear Gear = (gear)Name.Gear[this.gearnameBox.SelectedIndex];
+			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
+			gear Gear = (gear)Chara.Gear[this.gearnameBox.SelectedIndex];
 			enemy Mons = (enemy)HashEnemys[(string)this.enemyBox.Text];
 
 			// 初期化
@@ -2945,13 +2945,13 @@ namespace Xenogears
 			df = Mons.Defence;
 			ed = Mons.EtherDefence;
 			humande = (Hashtable)Mons.Element.Clone();
-			gearde = (Hashtable)Mons.EtherElement.Clone();
+			etherde = (Hashtable)Mons.EtherElement.Clone();
 			humande["無"] = NoElement;
-			gearde["無"] = NoElement;
+			etherde["無"] = NoElement;
 
-			bs = Name.getSkillName();
-			ge = Name.getGearSkillName(Mons.Size);
-			ge += Gear.getSystemName();
+			chartabskill = Chara.getSkillName();
+			geartabskill = Chara.getGearSkillName(Mons.Size);
+			geartabskill += Gear.getSystemName();
 
 			#region 攻撃力の計算
 			oc = (int)this.offenceUpDown.Value;
@@ -2962,7 +2962,7 @@ namespace Xenogears
 			{
 				equipment accessory;
 				if (c.SelectedIndex > human.Accessory.Count - 1)
-					accessory = (equipment)Name.Addaccessory[c.SelectedIndex - human.Accessory.Count];
+					accessory = (equipment)Chara.Addaccessory[c.SelectedIndex - human.Accessory.Count];
 				else
 					accessory = (equipment)human.Accessory[c.SelectedIndex];
 
@@ -2998,9 +2998,9 @@ namespace Xenogears
 			oc += bonus;
 
 			// 武器攻撃力
-			if (Name.Weapon.Count != 0)
+			if (Chara.Weapon.Count != 0)
 			{
-				equipment weapon = (equipment)Name.Weapon[this.weaponBox.SelectedIndex];
+				equipment weapon = (equipment)Chara.Weapon[this.weaponBox.SelectedIndex];
 				oc += weapon.Value;
 				if (this.weapon50checkBox.Checked) 
 					oc += (int)(weapon.Value / 2);
@@ -3011,22 +3011,22 @@ namespace Xenogears
 			#endregion
 
 			// ビリー
-			if (Name.Name.Equals("ビリー"))
+			if (Chara.Name.Equals("ビリー"))
 			{
-				w = x = offence;
-				int bullet2 = 0;
+				gearbullet = gearbigbullet = offence;
+				int gearbullettotal = 0;
 				foreach (equipment bb in human.Bullet)
 				{
 					if (bb.Name.Equals(this.bulletBox1.Text))
 					{
 						oc += bb.Value;
-						s = bb.Value;
-						wo = bb.Element;
+						bullet = bb.Value;
+						bulletele = bb.Element;
 					}
 					else if (bb.Name.Equals(this.bulletBox2.Text))
 					{
 						oc += bb.Value;
-						t = bb.Value;
+						bigbullet = bb.Value;
 					}
 				}
 
@@ -3034,69 +3034,69 @@ namespace Xenogears
 				{
 					if (gb.Name.Equals(this.gearbulletBox1.Text)) 
 					{
-						bullet2 += gb.Value;
-						w += gb.Value;
+						gearbullettotal += gb.Value;
+						gearbullet += gb.Value;
 					}
 					else if (gb.Name.Equals(this.gearbulletBox2.Text))
 					{
-						bullet2 += gb.Value;
-						x += gb.Value;
+						gearbullettotal += gb.Value;
+						gearbigbullet += gb.Value;
 					}
 				}
 				oc = oc * 3 / 5;
-				offence += bullet2 * 3 / 5;
+				offence += gearbullettotal * 3 / 5;
 				if (Mons.Name.Contains("ウェルス"))
 				{
-					s = (int)(s * 1.25d);
-					s = (int)(s * 1.25d);
-					t = (int)(t * 1.25d);
-					t = (int)(t * 1.25d);
+					bullet = (int)(bullet * 1.25d);
+					bullet = (int)(bullet * 1.25d);
+					bigbullet = (int)(bigbullet * 1.25d);
+					bigbullet = (int)(bigbullet * 1.25d);
 					oc = (int)(oc * 1.25d);
 					oc = (int)(oc * 1.25d);
 					ec = (int)(ec * 1.25d);
 					ec = (int)(ec * 1.25d);
-					w = (int)(w * 1.25d);
-					w = (int)(w * 1.25d);
-					x = (int)(x * 1.25d);
-					x = (int)(x * 1.25d);
+					gearbullet = (int)(gearbullet * 1.25d);
+					gearbullet = (int)(gearbullet * 1.25d);
+					gearbigbullet = (int)(gearbigbullet * 1.25d);
+					gearbigbullet = (int)(gearbigbullet * 1.25d);
 					offence = (int)(offence * 1.25d);
 					offence = (int)(offence * 1.25d);
 				}
 				if (this.dark10checkBox.Checked)
 				{
-					s += s / 10;
-					t += t / 10;
-					w += w / 10;
-					x += x / 10;
+					bullet += bullet / 10;
+					bigbullet += bigbullet / 10;
+					gearbullet += gearbullet / 10;
+					gearbigbullet += gearbigbullet / 10;
 				}
 				else if (this.light10checkBox.Checked)
 				{
-					s -= s / 10;
-					t -= t / 10;
-					w -= w / 10;
-					x -= x / 10;
+					bullet -= bullet / 10;
+					bigbullet -= bigbullet / 10;
+					gearbullet -= gearbullet / 10;
+					gearbigbullet -= gearbigbullet / 10;
 				}
 			}
 
 			// チュチュ
-			if (Name.Name.Equals("チュチュ"))
+			if (Chara.Name.Equals("チュチュ"))
 			{
 				if (fairy)
 				{
-					u = oc * 2;
-					z = offence * 2;
+					chuchuoc = oc * 2;
+					chuchuoffence = offence * 2;
 				}
 				else
 				{
-					u = oc + (int)(oc / 2d);
-					z = offence + (int)(offence / 2d);
+					chuchuoc = oc + (int)(oc / 2d);
+					chuchuoffence = offence + (int)(offence / 2d);
 				}
 			}
 
 			spirit = (int)(ec * etherAmp / 4d);
 
 			#region バーストの計算
-			if (this.dark20checkBox.Checked || Name.Name.Equals("エメラダ(大人)"))
+			if (this.dark20checkBox.Checked || Chara.Name.Equals("エメラダ(大人)"))
 			{
 				oc += (int)(oc / 5d);
 				offence += (int)(offence / 5d);
@@ -3117,10 +3117,10 @@ namespace Xenogears
 				offence += (int)(offence / 10d);
 				ec += (int)(ec / 10d);
 				spirit += (int)(spirit / 10d);
-				if (Name.Name.Equals("チュチュ"))
+				if (Chara.Name.Equals("チュチュ"))
 				{
-					u += (int)(u / 10d);
-					z += (int)(z / 10d);
+					chuchuoc += (int)(chuchuoc / 10d);
+					chuchuoffence += (int)(chuchuoffence / 10d);
 				}
 			}
 			else if (this.light10checkBox.Checked)
@@ -3129,35 +3129,35 @@ namespace Xenogears
 				offence -= (int)(offence / 10d);
 				ec -= (int)(ec / 10d);
 				spirit -= (int)(spirit / 10d);
-				if (Name.Name.Equals("チュチュ"))
+				if (Chara.Name.Equals("チュチュ"))
 				{
-					u -= (int)(u / 10d);
-					z -= (int)(z / 10d);
+					chuchuoc -= (int)(chuchuoc / 10d);
+					chuchuoffence -= (int)(chuchuoffence / 10d);
 				}
 			}
 			if (idol)
 			{
 				oc += (int)(oc / 5d);
-				u += (int)(u / 5d);
+				chuchuoc += (int)(chuchuoc / 5d);
 				offence += (int)(offence / 5d);
-				z += (int)(z / 5d);
+				chuchuoffence += (int)(chuchuoffence / 5d);
 			}
 			#endregion
 
 			string attackele = getAttackElement();
 
 			// 武器属性
-			if (Name.Weapon.Count != 0)
+			if (Chara.Weapon.Count != 0)
 			{
-				equipment weapon = (equipment)Name.Weapon[this.weaponBox.SelectedIndex];
-				name = weapon.Element;
+				equipment weapon = (equipment)Chara.Weapon[this.weaponBox.SelectedIndex];
+				weaponele = weapon.Element;
 			}
 
 			// ギア武器属性
-			if (Name.Gearweapon.Count != 0)
+			if (Chara.Gearweapon.Count != 0)
 			{
-				equipment gearweapon = (equipment)Name.Gearweapon[this.gearweaponBox.SelectedIndex];
-				go = gearweapon.Element;
+				equipment gearweapon = (equipment)Chara.Gearweapon[this.gearweaponBox.SelectedIndex];
+				gearweaponele = gearweapon.Element;
 			}
 
 			// 弱点属性付加
@@ -3165,26 +3165,26 @@ namespace Xenogears
 			{
 				humande["風"] = Mons.setWeak("風", "増");
 				humande["地"] = Mons.setWeak("地", "減");
-				gearde["風"] = Mons.setEtherWeak("風", "増");
-				gearde["地"] = Mons.setEtherWeak("地", "減");
+				etherde["風"] = Mons.setEtherWeak("風", "増");
+				etherde["地"] = Mons.setEtherWeak("地", "減");
 				if (Mons.Name.Contains("フロッグ"))
 				{
-					gearde["地"] = -(int)gearde["地"];
-					gearde["火"] = NoElement;
-					gearde["水"] = NoElement;
+					etherde["地"] = -(int)etherde["地"];
+					etherde["火"] = NoElement;
+					etherde["水"] = NoElement;
 				}
 			}
 			else if (this.e_earthelementRadio.Checked)
 			{
 				humande["地"] = Mons.setWeak("地", "増");
 				humande["風"] = Mons.setWeak("風", "減");
-				gearde["地"] = Mons.setEtherWeak("地", "増");
-				gearde["風"] = Mons.setEtherWeak("風", "減");
+				etherde["地"] = Mons.setEtherWeak("地", "増");
+				etherde["風"] = Mons.setEtherWeak("風", "減");
 				if (Mons.Name.Contains("フロッグ"))
 				{
-					gearde["風"] = -(int)gearde["風"];
-					gearde["火"] = NoElement;
-					gearde["水"] = NoElement;
+					etherde["風"] = -(int)etherde["風"];
+					etherde["火"] = NoElement;
+					etherde["水"] = NoElement;
 				}
 			}
 			else if (this.e_flareelementRadio.Checked)
@@ -3193,8 +3193,8 @@ namespace Xenogears
 				humande["水"] = Mons.setWeak("水", "減");
 				if (!Mons.Name.Contains("フロッグ"))
 				{
-					gearde["火"] = Mons.setEtherWeak("火", "増");
-					gearde["水"] = Mons.setEtherWeak("水", "減");
+					etherde["火"] = Mons.setEtherWeak("火", "増");
+					etherde["水"] = Mons.setEtherWeak("水", "減");
 				}
 			}
 			else if (this.e_iceelementRadio.Checked)
@@ -3203,49 +3203,49 @@ namespace Xenogears
 				humande["火"] = Mons.setWeak("火", "減");
 				if (Mons.Name.Contains("フロッグ"))
 				{
-					gearde["火"] = -70;
-					gearde["水"] = 130;
+					etherde["火"] = -70;
+					etherde["水"] = 130;
 				}
 				else
 				{
-					gearde["水"] = Mons.setEtherWeak("水", "増");
-					gearde["火"] = Mons.setEtherWeak("火", "減");
+					etherde["水"] = Mons.setEtherWeak("水", "増");
+					etherde["火"] = Mons.setEtherWeak("火", "減");
 				}
 			}
 
 			// 追加弱点属性
-			if (go.Equals("風") || this.windelementRadio.Checked)
+			if (gearweaponele.Equals("風") || this.windelementRadio.Checked)
 			{
 				if (Mons.Name.Contains("フロッグ") || Mons.Name.Equals("アコヤ") || Mons.Name.Equals("マーマン") || 
 					Mons.Name.Equals("クラーゲン(深海)") || Mons.Name.Equals("デスサイズ(深海)") || Mons.Name.Equals("ハマー"))
 				{
 					this.addElement20(humande, "風");
-					this.addElement20(gearde, "風");
+					this.addElement20(etherde, "風");
 				}
 			}
-			if (go.Equals("地") || this.earthelementRadio.Checked)
+			if (gearweaponele.Equals("地") || this.earthelementRadio.Checked)
 			{
 				if (Mons.Name.Equals("リノ") || Mons.Name.Contains("トロネ") || Mons.Name.Equals("スカイギーン"))
 				{
 					this.addElement20(humande, "地");
-					this.addElement20(gearde, "地");
+					this.addElement20(etherde, "地");
 				}
 			}
-			if (go.Equals("火") || this.flareelementRadio.Checked)
+			if (gearweaponele.Equals("火") || this.flareelementRadio.Checked)
 			{
 				if (Mons.Name.Equals("レッドラム") || Mons.Name.Equals("ウェルス") || Mons.Name.Contains("ブラッディ") ||
 					Mons.Name.Equals("キャリアー") || Mons.Name.Equals("マリンバッシャー") || Mons.Name.Equals("ケルビナ"))
 				{
 					this.addElement20(humande, "火");
-					this.addElement20(gearde, "火");
+					this.addElement20(etherde, "火");
 				}
 			}
-			if (go.Equals("水") || this.iceelementRadio.Checked)
+			if (gearweaponele.Equals("水") || this.iceelementRadio.Checked)
 			{
 				if (Mons.Name.Equals("ライギョ") || Mons.Name.Contains("セラフィータ") || Mons.Name.Equals("グランガオン"))
 				{
 					this.addElement20(humande, "水");
-					this.addElement20(gearde, "水");
+					this.addElement20(etherde, "水");
 				}
 			}
 
@@ -3254,16 +3254,16 @@ namespace Xenogears
 				foreach (String el in new String[] { "無", "風", "地", "火", "水" })
 				{
 					humande[el] = -(int)humande[el];
-					gearde[el] = -(int)gearde[el];
+					etherde[el] = -(int)etherde[el];
 				}
 			}
 
-			chara = giara = "";
+			chartabmin = chartabmax = "";
 			pow = oc;
 			def = df;
 			foreach (skill bs2 in human.Baseskill)
 			{
-				if (Name.Name.Equals("ビリー"))
+				if (Chara.Name.Equals("ビリー"))
 				{
 					if (bs2.Name.Contains("中"))
 					{
@@ -3276,60 +3276,60 @@ namespace Xenogears
 					}
 					else
 					{
-						bsele = bs2.selectElement(bs2, attackele, wo);
+						bsele = bs2.selectElement(bs2, attackele, bulletele);
 						if (bs2.Name.Contains("弱"))
-							pow = s;
+							pow = bullet;
 						else
-							pow = t;
+							pow = bigbullet;
 						def = df;
 					}
 				}
 				else
 				{
-					bsele = bs2.selectElement(bs2, attackele, name);
+					bsele = bs2.selectElement(bs2, attackele, weaponele);
 				}
-				if (Name.Name.Equals("ビリー") && bs2.Name.Contains("中"))
+				if (Chara.Name.Equals("ビリー") && bs2.Name.Contains("中"))
 				{
-					bs2.BaseSkillDamage(pow, def, (int)gearde[bsele], out chari, out giari, Name.Name);
+					bs2.BaseSkillDamage(pow, def, (int)etherde[bsele], out min_text, out max_text, Chara.Name);
 				}
 				else
 				{
-					bs2.BaseSkillDamage(pow, def, (int)humande[bsele], out chari, out giari, Name.Name);
+					bs2.BaseSkillDamage(pow, def, (int)humande[bsele], out min_text, out max_text, Chara.Name);
 				}
-				chara += chari;
-				giara += giari;
+				chartabmin += min_text;
+				chartabmax += max_text;
 
 				// チュチュ
-				if (Name.Name.Equals("チュチュ"))
+				if (Chara.Name.Equals("チュチュ"))
 				{
-					bs2.BaseSkillDamage(u, def, (int)humande[bsele], out chari, out giari, Name.Name);
-					chara += chari;
-					giara += giari;
+					bs2.BaseSkillDamage(chuchuoc, def, (int)humande[bsele], out min_text, out max_text, Chara.Name);
+					chartabmin += min_text;
+					chartabmax += max_text;
 				}
 			}
 
-			foreach (skill sk in Name.Skill)
+			foreach (skill sk in Chara.Skill)
 			{
-				if (Name.Name.Equals("ビリー"))
+				if (Chara.Name.Equals("ビリー"))
 				{
-					bsele = sk.selectElement(sk, attackele, wo);
+					bsele = sk.selectElement(sk, attackele, bulletele);
 				}
 				else
 				{
-					bsele = sk.selectElement(sk, attackele, name);
+					bsele = sk.selectElement(sk, attackele, weaponele);
 				}
-				sk.SkillDamage(oc, df, (int)humande[bsele], out chari, out giari, Name.Name);
-				chara += chari;
-				giara += giari;
+				sk.SkillDamage(oc, df, (int)humande[bsele], out min_text, out max_text, Chara.Name);
+				chartabmin += min_text;
+				chartabmax += max_text;
 			}
 
-			if (Name.Ether.Count != 0)
+			if (Chara.Ether.Count != 0)
 			{
-				chara += "\r\n";
-				giara += "\r\n";
+				chartabmin += "\r\n";
+				chartabmax += "\r\n";
 			}
 
-			foreach (skill et in Name.Ether)
+			foreach (skill et in Chara.Ether)
 			{
 				if (et.Element.Equals("物理"))
 				{
@@ -3339,7 +3339,7 @@ namespace Xenogears
 				}
 				else
 				{
-					bsele = et.selectElement(et, attackele, name);
+					bsele = et.selectElement(et, attackele, weaponele);
 					if (et.Element.Equals("機械"))
 						pow = spirit;
 					else
@@ -3347,17 +3347,17 @@ namespace Xenogears
 
 					def = ed;
 				}
-				et.EtherDamage(pow, def, (int)gearde[bsele], out chari, out giari, Mons.Size);
-				chara += chari;
-				giara += giari;
+				et.EtherDamage(pow, def, (int)etherde[bsele], out min_text, out max_text, Mons.Size);
+				chartabmin += min_text;
+				chartabmax += max_text;
 			}
 
-			bchart = bgeart = "";
+			geartabmin = geartabmax = "";
 			pow = offence;
 			def = df;
 			foreach (skill bs2 in human.Gearbaseskill)
 			{
-				if (Name.Name.Equals("ビリー"))
+				if (Chara.Name.Equals("ビリー"))
 				{
 					bsele = attackele;
 					if (bs2.Name.Contains("中"))
@@ -3368,82 +3368,82 @@ namespace Xenogears
 					else
 					{
 						if (bs2.Name.Contains("弱"))
-							pow = w;
+							pow = gearbullet;
 						else
-							pow = x;
+							pow = gearbigbullet;
 						def = df;
 					}
 				}
 				else
 				{
-					bsele = bs2.selectElement(bs2, attackele, go);
+					bsele = bs2.selectElement(bs2, attackele, gearweaponele);
 				}
 				
-				if (Name.Name.Equals("ビリー") && bs2.Name.Contains("中"))
+				if (Chara.Name.Equals("ビリー") && bs2.Name.Contains("中"))
 				{
-					bs2.GearBaseSkillDamage(pow, def, (int)gearde[bsele], out chari, out giari, Name.Name, Mons.Size);
+					bs2.GearBaseSkillDamage(pow, def, (int)etherde[bsele], out min_text, out max_text, Chara.Name, Mons.Size);
 				}
 				else
 				{
-					bs2.GearBaseSkillDamage(pow, def, (int)humande[bsele], out chari, out giari, Name.Name, Mons.Size);
+					bs2.GearBaseSkillDamage(pow, def, (int)humande[bsele], out min_text, out max_text, Chara.Name, Mons.Size);
 				}
-				bchart += chari;
-				bgeart += giari;
+				geartabmin += min_text;
+				geartabmax += max_text;
 
 				// チュチュ
-				if (Name.Name.Equals("チュチュ"))
+				if (Chara.Name.Equals("チュチュ"))
 				{
-					bs2.GearBaseSkillDamage(z, df, (int)humande[bsele], out chari, out giari, Name.Name, Mons.Size);
-					bchart += chari;
-					bgeart += giari;
+					bs2.GearBaseSkillDamage(chuchuoffence, df, (int)humande[bsele], out min_text, out max_text, Chara.Name, Mons.Size);
+					geartabmin += min_text;
+					geartabmax += max_text;
 				}
 			}
 
 			if (Mons.Size.Equals("ギア"))
 			{
-				foreach (skill gs in Name.Gearskill)
+				foreach (skill gs in Chara.Gearskill)
 				{
-					bsele = gs.selectElement(gs, attackele, go);
-					gs.GearSkillDamage(offence, df, (int)humande[bsele], out chari, out giari, Name.Name);
-					bchart += chari;
-					bgeart += giari;
+					bsele = gs.selectElement(gs, attackele, gearweaponele);
+					gs.GearSkillDamage(offence, df, (int)humande[bsele], out min_text, out max_text, Chara.Name);
+					geartabmin += min_text;
+					geartabmax += max_text;
 				}
 			}
 
-			if (Name.Gearether.Count != 0)
+			if (Chara.Gearether.Count != 0)
 			{
-				bchart += "\r\n";
-				bgeart += "\r\n";
+				geartabmin += "\r\n";
+				geartabmax += "\r\n";
 			}
 
-			foreach (skill ge2 in Name.Gearether)
+			foreach (skill ge2 in Chara.Gearether)
 			{
-				bsele = ge2.selectElement(ge2, attackele, go);
-				ge2.GearEtherDamage(spirit, ed, (int)gearde[bsele], out chari, out giari);
-				bchart += chari;
-				bgeart += giari;
+				bsele = ge2.selectElement(ge2, attackele, gearweaponele);
+				ge2.GearEtherDamage(spirit, ed, (int)etherde[bsele], out min_text, out max_text);
+				geartabmin += min_text;
+				geartabmax += max_text;
 			}
 
 			if (Gear.Systems.Count != 0)
 			{
-				bchart += "\r\n";
-				bgeart += "\r\n";
+				geartabmin += "\r\n";
+				geartabmax += "\r\n";
 			}
 
 			foreach (skill gs in Gear.Systems)
 			{
-				bsele = gs.selectElement(gs, attackele, go);
-				gs.GearEtherDamage(spirit, ed, (int)gearde[bsele], out chari, out giari);
-				bchart += chari;
-				bgeart += giari;
+				bsele = gs.selectElement(gs, attackele, gearweaponele);
+				gs.GearEtherDamage(spirit, ed, (int)etherde[bsele], out min_text, out max_text);
+				geartabmin += min_text;
+				geartabmax += max_text;
 			}
 
-			this.chartabskillText.Text = bs;
-			this.geartabskillText.Text = ge;
-			this.chartabmintextBox.Text = chara;
-			this.chartabmaxtextBox.Text = giara;
-			this.geartabmintextBox.Text = bchart;
-			this.geartabmaxtextBox.Text = bgeart;
+			this.chartabskillText.Text = chartabskill;
+			this.geartabskillText.Text = geartabskill;
+			this.chartabmintextBox.Text = chartabmin;
+			this.chartabmaxtextBox.Text = chartabmax;
+			this.geartabmintextBox.Text = geartabmin;
+			this.geartabmaxtextBox.Text = geartabmax;
 		}
 
 		private int crisisPower(int attack)
@@ -3480,23 +3480,23 @@ namespace Xenogears
 			string weak, half, absorb;
 			weak = half = absorb = "";
 
-			enemy Name = (enemy)HashEnemys[(string)this.enemyBox.Text];
+			enemy Mons = (enemy)HashEnemys[(string)this.enemyBox.Text];
 
-			this.enemynametextBox.Text = Name.Name;
-			this.enemyHPtextBox.Text = Name.Hp.ToString();
-			this.enemydefencetextBox.Text = Name.Defence.ToString();
-			this.enemyetherdefencetextBox.Text = Name.EtherDefence.ToString();
-			this.enemyspeedtextBox.Text = Name.Speed.ToString();
-			if (Name.Element != Name.Noelement
-				&& !Name.Name.Equals("ウェルス") 
-				&& !Name.Name.Equals("キャリアー")
-				&& !Name.Name.Equals("リノ")
-				&& !Name.Name.Equals("アコヤ")
-				&& !Name.Name.Equals("マーマン")
-				&& !Name.Name.Equals("クラーゲン(深海)")
-				&& !Name.Name.Equals("デスサイズ(深海)")
-				&& !Name.Name.Contains("フロッグ")
-				&& !Name.Name.Equals("ハマー"))
+			this.enemynametextBox.Text = Mons.Name;
+			this.enemyHPtextBox.Text = Mons.Hp.ToString();
+			this.enemydefencetextBox.Text = Mons.Defence.ToString();
+			this.enemyetherdefencetextBox.Text = Mons.EtherDefence.ToString();
+			this.enemyspeedtextBox.Text = Mons.Speed.ToString();
+			if (Mons.Element != Mons.Noelement
+				&& !Mons.Name.Equals("ウェルス") 
+				&& !Mons.Name.Equals("キャリアー")
+				&& !Mons.Name.Equals("リノ")
+				&& !Mons.Name.Equals("アコヤ")
+				&& !Mons.Name.Equals("マーマン")
+				&& !Mons.Name.Equals("クラーゲン(深海)")
+				&& !Mons.Name.Equals("デスサイズ(深海)")
+				&& !Mons.Name.Contains("フロッグ")
+				&& !Mons.Name.Equals("ハマー"))
 			{
 				this.e_nonelementRadio.Checked = true;
 				this.enemyelementPanel.Enabled = false;
@@ -3506,11 +3506,11 @@ namespace Xenogears
 
 			foreach (String i in element)
 			{
-				if ((int)Name.Element[i] < 0)
+				if ((int)Mons.Element[i] < 0)
 					absorb += i;
-				else if ((int)Name.Element[i] > NoElement)
+				else if ((int)Mons.Element[i] > NoElement)
 					weak += i;
-				if (-100 < (int)Name.Element[i] && (int)Name.Element[i] < NoElement)
+				if (-100 < (int)Mons.Element[i] && (int)Mons.Element[i] < NoElement)
 					half += i;
 			}
 			if (weak.Equals(""))
@@ -3526,11 +3526,11 @@ namespace Xenogears
 			weak = half = absorb = "";
 			foreach (String i in element)
 			{
-				if ((int)Name.EtherElement[i] < 0)
+				if ((int)Mons.EtherElement[i] < 0)
 					absorb += i;
-				else if ((int)Name.EtherElement[i] > NoElement)
+				else if ((int)Mons.EtherElement[i] > NoElement)
 					weak += i;
-				if (-100 < (int)Name.EtherElement[i] && (int)Name.EtherElement[i] < NoElement)
+				if (-100 < (int)Mons.EtherElement[i] && (int)Mons.EtherElement[i] < NoElement)
 					half += i;
 			}
 			if (weak.Equals(""))
