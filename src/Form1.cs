@@ -2936,7 +2936,7 @@ namespace Xenogears
 			// 一時的
 			human Chara = (human)this.ArrayHumans[this.nameBox.SelectedIndex];
 			gear Gear = (gear)Chara.Gear[this.gearnameBox.SelectedIndex];
-			enemy Mons = (enemy)HashEnemys[(string)this.enemyBox.Text];
+			enemy Mons = (enemy)HashEnemys[this.enemyBox.Text];
 
 			// 初期化
 			offence = int.Parse(this.gearoffencetextBox.Text);
@@ -2994,7 +2994,7 @@ namespace Xenogears
 			if (crisis)
 				bonus += this.crisisPower(oc);
 			if (str25checkBox.Checked)
-				bonus += (int)(oc / 4);
+				bonus += oc / 4;
 			oc += bonus;
 
 			// 武器攻撃力
@@ -3003,7 +3003,7 @@ namespace Xenogears
 				equipment weapon = (equipment)Chara.Weapon[this.weaponBox.SelectedIndex];
 				oc += weapon.Value;
 				if (this.weapon50checkBox.Checked) 
-					oc += (int)(weapon.Value / 2);
+					oc += weapon.Value / 2;
 			}
 
 			if (ethdouble) 
@@ -3451,7 +3451,7 @@ namespace Xenogears
 			int maxhp_loc = (int)(this.MaxHPUpDown.Value % 10);
 			int maxhp = (int)this.MaxHPUpDown.Value - maxhp_loc;
 			int curhp = (int)(100 * this.CurHPUpDown.Value / maxhp);
-			int bonus = (10 - (int)(curhp / 10)) * attack / 4;
+			int bonus = (10 - curhp / 10) * attack / 4;
 			return bonus;
 		}
 
@@ -3480,7 +3480,7 @@ namespace Xenogears
 			string weak, half, absorb;
 			weak = half = absorb = "";
 
-			enemy Mons = (enemy)HashEnemys[(string)this.enemyBox.Text];
+			enemy Mons = (enemy)HashEnemys[this.enemyBox.Text];
 
 			this.enemynametextBox.Text = Mons.Name;
 			this.enemyHPtextBox.Text = Mons.Hp.ToString();
