@@ -754,7 +754,7 @@ namespace Xenogears
 			this.light20checkBox.TabIndex = 0;
 			this.light20checkBox.Text = "光勁";
 			this.light20checkBox.UseVisualStyleBackColor = true;
-			this.light20checkBox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.light20checkBox.CheckedChanged += new System.EventHandler(this.light20checkBox_CheckedChanged);
 			// 
 			// dark20checkBox
 			// 
@@ -765,7 +765,7 @@ namespace Xenogears
 			this.dark20checkBox.TabIndex = 1;
 			this.dark20checkBox.Text = "闇勁";
 			this.dark20checkBox.UseVisualStyleBackColor = true;
-			this.dark20checkBox.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+			this.dark20checkBox.CheckedChanged += new System.EventHandler(this.dark20checkBox_CheckedChanged);
 			// 
 			// support20panel
 			// 
@@ -794,7 +794,7 @@ namespace Xenogears
 			this.light10checkBox.TabIndex = 9;
 			this.light10checkBox.Text = "光香";
 			this.light10checkBox.UseVisualStyleBackColor = true;
-			this.light10checkBox.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+			this.light10checkBox.CheckedChanged += new System.EventHandler(this.light10checkBox_CheckedChanged);
 			// 
 			// dark10checkBox
 			// 
@@ -805,7 +805,7 @@ namespace Xenogears
 			this.dark10checkBox.TabIndex = 10;
 			this.dark10checkBox.Text = "闇香";
 			this.dark10checkBox.UseVisualStyleBackColor = true;
-			this.dark10checkBox.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+			this.dark10checkBox.CheckedChanged += new System.EventHandler(this.dark10checkBox_CheckedChanged);
 			// 
 			// str25checkBox
 			// 
@@ -2744,28 +2744,28 @@ namespace Xenogears
 				this.CurHPUpDown.Value = this.MaxHPUpDown.Value;
 		}
 
-		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		private void light20checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.light20checkBox.Checked) 
 				this.dark20checkBox.Enabled = false;
 			else this.dark20checkBox.Enabled = true;
 		}
 
-		private void checkBox2_CheckedChanged(object sender, EventArgs e)
+		private void dark20checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.dark20checkBox.Checked) 
 				this.light20checkBox.Enabled = false;
 			else this.light20checkBox.Enabled = true;
 		}
 
-		private void checkBox3_CheckedChanged(object sender, EventArgs e)
+		private void light10checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.light10checkBox.Checked) 
 				this.dark10checkBox.Enabled = false;
 			else this.dark10checkBox.Enabled = true;
 		}
 
-		private void checkBox4_CheckedChanged(object sender, EventArgs e)
+		private void dark10checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			if (this.dark10checkBox.Checked) 
 				this.light10checkBox.Enabled = false;
