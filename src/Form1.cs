@@ -3450,7 +3450,7 @@ namespace Xenogears
 		{
 			int maxhp_loc = (int)(this.MaxHPUpDown.Value % 10);
 			int maxhp = (int)this.MaxHPUpDown.Value - maxhp_loc;
-			int curhp = (int)(100 * this.CurHPUpDown.Value / maxhp);
+			int curhp = (int)Math.Min(100, 100 * this.CurHPUpDown.Value / maxhp);
 			int bonus = (10 - curhp / 10) * attack / 4;
 			return bonus;
 		}
